@@ -1,0 +1,9 @@
+namespace PreciseAIS
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    internal static class MessageMapping
+    {
+    }
+}
