@@ -1,3 +1,5 @@
+using System;
+
 namespace PreciseAIS.Example {
     /// <summary>
     /// Example.exe FILE [Name=value ...]: saves the given settings to FILE, then reads FILE back and
