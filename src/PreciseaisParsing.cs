@@ -54,6 +54,7 @@ namespace PreciseAIS {
             this.Offset_comprimento = Offset_comprimento;
             this.Parametro_DEBUG = Parametro_DEBUG;
             this.Tipo_aid = Tipo_aid;
+            this.Fixo = Fixo;
             this.Aid_virtual = Aid_virtual;
             this.Usable_package = Usable_package;
             // The int times widen to double without loss.

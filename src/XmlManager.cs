@@ -22,7 +22,7 @@ namespace PreciseAIS {
             XmlSerializer reader = new XmlSerializer(typeof(Data));
             // FileMode.Open throws if the file does not exist. No empty Data is returned in that
             // case.
-            FileStream file = new FileStream(filename, FileMode.Open,
+            using FileStream file = new FileStream(filename, FileMode.Open,
             FileAccess.Read);
             obj = (Data)reader.Deserialize(file);
             file.Close();
