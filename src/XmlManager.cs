@@ -18,15 +18,12 @@ namespace PreciseAIS {
 
         public static Data XmlDataReader(string filename) {
 
-            Data obj = new Data();
             XmlSerializer reader = new XmlSerializer(typeof(Data));
             // FileMode.Open throws if the file does not exist. No empty Data is returned in that
             // case.
             using FileStream file = new FileStream(filename, FileMode.Open,
             FileAccess.Read);
-            obj = (Data)reader.Deserialize(file);
-            file.Close();
-            return obj;
+            return (Data)reader.Deserialize(file);
 
         }
 
